@@ -5,7 +5,7 @@ namespace Google2u {
     /// column index or column name.
     /// </summary>
     [System.Serializable]
-    public class World001Row : IGoogle2uRow {
+    public class World002Row : IGoogle2uRow {
 
         public string _text;
 
@@ -42,7 +42,7 @@ namespace Google2u {
         /// NullReferenceException. Empty strings are fine and stay empty. The __ID argument is
         /// accepted but not stored.
         /// </summary>
-        public World001Row (string __ID, string __text, string __English, string __Spanish, string __French, string __Portuguese, string __Russian, string __ChineseSimplified, string __ChineseTraditional, string __Japanese, string __German, string __Italian, string __Korean, string __Thai, string __Malay) {
+        public World002Row (string __ID, string __text, string __English, string __Spanish, string __French, string __Portuguese, string __Russian, string __ChineseSimplified, string __ChineseTraditional, string __Japanese, string __German, string __Italian, string __Korean, string __Thai, string __Malay) {
             _text = __text.Trim ();
             _English = __English.Trim ();
             _Spanish = __Spanish.Trim ();

@@ -1,0 +1,5 @@
+//Our Achievement
+[System.Serializable]
+public class Achievement : BaseDAO
+{
+}

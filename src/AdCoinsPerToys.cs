@@ -1,0 +1,5 @@
+//Our AdCoinsPerToys
+[System.Serializable]
+public class AdCoinsPerToys : BaseDAO
+{
+}

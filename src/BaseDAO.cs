@@ -1,0 +1,5 @@
+//Our BaseDAO
+[System.Serializable]
+public class BaseDAO
+{
+}

@@ -1,0 +1,5 @@
+//Our CompletedPuzzleForMachine
+[System.Serializable]
+public class CompletedPuzzleForMachine : BaseDAO
+{
+}

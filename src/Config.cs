@@ -1,0 +1,5 @@
+//Our Config
+[System.Serializable]
+public class Config : BaseDAO
+{
+}

@@ -1,0 +1,5 @@
+//Our Conversion
+[System.Serializable]
+public class Conversion : BaseDAO
+{
+}

@@ -1,0 +1,6 @@
+//Our IAP
+[System.Serializable]
+public class IAP : BaseDAO
+{
+	public string id;
+}

@@ -1,0 +1,5 @@
+//Our Notification
+[System.Serializable]
+public class Notification : BaseDAO
+{
+}

@@ -1,0 +1,5 @@
+//Our Passcode
+[System.Serializable]
+public class Passcode : BaseDAO
+{
+}

@@ -1,0 +1,5 @@
+//Our PuzzleConfig
+[System.Serializable]
+public class PuzzleConfig : BaseDAO
+{
+}

@@ -1,0 +1,5 @@
+//Our Route
+[System.Serializable]
+public class Route : BaseDAO
+{
+}

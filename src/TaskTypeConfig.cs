@@ -1,0 +1,5 @@
+//Our TaskTypeConfig
+[System.Serializable]
+public class TaskTypeConfig : BaseDAO
+{
+}
