@@ -92,12 +92,12 @@ public class EggTime : BaseDAO
 	}
 
 	/// <summary>
-	/// Appends into a shared static list that is never cleared, so values from earlier machines
-	/// stay in it. The order follows first appearance, not a sort.
+	/// Refills a shared static list with this machine's thresholds only. The order follows first
+	/// appearance, not a sort.
 	/// </summary>
 	public static List<int> GetUnlockedAmountList(string machineId)
 	{
-        
+        unlockedAmount.Clear();
         List<EggTime> listOfEggsInSpecifiedMachine = eggTimes.Where (x => x.machineId == machineId).ToList (); 
         foreach (EggTime et in listOfEggsInSpecifiedMachine)
         {
@@ -185,8 +185,8 @@ public class EggTime : BaseDAO
     /// <returns>an integer that corresponds to the speedup cost of an egg. The selector is the unlocked amount and the rarity of the egg</returns>
 	public static int GetCoinCost (int amount, string eggRarity, float timeLeftPercentage, string machineId = null)
 	{
-		// Returns a flat cost of 10 at every tutorial step except FirstEggWithGoldenAndRare.
-		if (PlayerManager.Instance.GetTutorialStep () != PlayerManager.Step.FirstEggWithGoldenAndRare)
+		// Returns the flat tutorial cost of 10 during the FirstEggWithGoldenAndRare step.
+		if (PlayerManager.Instance.GetTutorialStep () == PlayerManager.Step.FirstEggWithGoldenAndRare)
 		{		
 			return 10;
 		}
