@@ -1,6 +1,7 @@
 // Stand-in for the IronSource ad network's plug-in (rewarded video and offerwall). No ad is fetched
 // or shown: a video is available once the rewarded video unit is initialized, and showing it plays
-// it through at once. Offerwall credits are only those that a caller grants the stand-in.
+// it through at once. Offerwall credits are only those that the network's side grants the stand-in;
+// with client-side callbacks they are reported at once through the credited event.
 using System;
 using System.Collections.Generic;
 using UnityEngine;
@@ -154,10 +155,12 @@ public class IronSource
 	}
 
 	/// <summary>
-	/// Stand-in only: the ad network's side grants credits for offers that the user completed.
+	/// Stand-in only: the ad network's side grants credits for offers that the user completed, and
+	/// with client-side callbacks reports them at once.
 	/// </summary>
 	public void GrantOfferwallCredits(int credits)
 	{
 		creditsGranted += credits;
+		getOfferwallCredits();
 	}
 }

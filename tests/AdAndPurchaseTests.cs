@@ -53,11 +53,9 @@ public class AdAndPurchaseTests
 		ads.OnClickOfferWall();
 		Assert.Equal(1, PlayerPrefs.GetInt("offerwallView"));
 		IronSource.Agent.GrantOfferwallCredits(25);
-		IronSource.Agent.getOfferwallCredits();
 		Assert.Equal(new[] { gems + 25, 0, 0 }, new[] { PlayerManager.Instance.gems, PlayerPrefs.GetInt("totalGemsRewarded"), PlayerPrefs.GetInt("offerwallView") });
 
 		IronSource.Agent.GrantOfferwallCredits(10);
-		IronSource.Agent.getOfferwallCredits();
 		Assert.Equal(gems + 25, PlayerManager.Instance.gems);
 	}
 
