@@ -168,7 +168,7 @@ public class AdManager : Singleton<AdManager> {
         UnityEngine.Debug.Log("I got OfferwallAdCreditedEvent, current credits = " + dict["credits"] + ", totalCredits = " + dict["totalCredits"]);
         totalGemsRewarded = Convert.ToInt32(dict["credits"]);
 
-        if(totalGemsRewarded > 0 && PlayerPrefs.GetInt("offerwallView",0 ) == 1)
+        if(totalGemsRewarded > 0)
         {
             PlayerPrefs.SetInt("totalGemsRewarded", totalGemsRewarded);
             PlayerPrefs.SetInt("offerwallView", 0);

@@ -9,6 +9,7 @@ public class RandomGenerator : Singleton<RandomGenerator> {
     public void SetSeed(int seed)
     {
         Seed = seed;
+        seeded = false;
     }
 
     private void CheckInstances() {

@@ -47,7 +47,7 @@ public class AdAndPurchaseTests
 	}
 
 	[Fact]
-	public void OfferwallCreditsAfterAViewBecomeThePlayersGems()
+	public void OfferwallCreditsBecomeThePlayersGemsAfterAViewOrWithout()
 	{
 		int gems = PlayerManager.Instance.gems;
 		ads.OnClickOfferWall();
@@ -55,8 +55,9 @@ public class AdAndPurchaseTests
 		IronSource.Agent.GrantOfferwallCredits(25);
 		Assert.Equal(new[] { gems + 25, 0, 0 }, new[] { PlayerManager.Instance.gems, PlayerPrefs.GetInt("totalGemsRewarded"), PlayerPrefs.GetInt("offerwallView") });
 
+		// Credits reported with no view open, a second report or one at the next start, are kept too.
 		IronSource.Agent.GrantOfferwallCredits(10);
-		Assert.Equal(gems + 25, PlayerManager.Instance.gems);
+		Assert.Equal(new[] { gems + 35, 0 }, new[] { PlayerManager.Instance.gems, PlayerPrefs.GetInt("totalGemsRewarded") });
 	}
 
 	[Fact]

@@ -147,13 +147,15 @@ public class LifeCycleTests
 	}
 
 	[Fact]
-	public void TheSameSeedGivesTheSameRangesAndAnIntRangeNeverItsUpperBound()
+	public void TheSameSeedGivesTheSameRangesEvenAfterADrawAndAnIntRangeNeverItsUpperBound()
 	{
 		RandomGenerator first = new GameObject().AddComponent<RandomGenerator>();
 		first.SetSeed(42);
 		int[] drawn = Enumerable.Range(0, 200).Select(x => first.Range(0, 2)).ToArray();
 		float fraction = first.Range(1f, 2f);
+		// A seed set after a draw has seeded the generator still applies.
 		RandomGenerator second = new GameObject().AddComponent<RandomGenerator>();
+		second.Range(0, 2);
 		second.SetSeed(42);
 		Assert.Equal(drawn, Enumerable.Range(0, 200).Select(x => second.Range(0, 2)));
 		Assert.Equal(fraction, second.Range(1f, 2f));
