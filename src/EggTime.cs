@@ -79,14 +79,14 @@ public class EggTime : BaseDAO
 
 	private void _SetSpeedUpCoinCostByStartingTime (int randomStartingTime)
 	{
-		// Despite the names, midValue is the range width and the denominator is the midpoint.
+		// The cost scales with the roll over the range's midpoint.
 		// Example: min 60, max 120 gives 90, so a roll of 45 halves the cost.
-		int midValue = Mathf.Abs (timeMax - timeMin);
-		float hmmDenominator = timeMin + midValue / 2f;
+		int rangeWidth = Mathf.Abs (timeMax - timeMin);
+		float rangeMidpoint = timeMin + rangeWidth / 2f;
 		// Guards against dividing by zero when both bounds are zero.
-		if (hmmDenominator == 0)
+		if (rangeMidpoint == 0)
 			return;
-		float ratio = (float)randomStartingTime / hmmDenominator;
+		float ratio = randomStartingTime / rangeMidpoint;
 		// The result is truncated toward zero.
 		coinsSpeedUpCost = (int)(coinsSpeedUpCost * ratio);
 	}
@@ -134,7 +134,7 @@ public class EggTime : BaseDAO
                     eggTimesByAmountAndRarity[eggTime.machineId].Add (eggTime.toysUnlockedAmount.ToString (), new Dictionary<string, EggTime> ());
                 }
                 //Add the EggTime object to be accessed by the rarity we are given
-                eggTimesByAmountAndRarity[eggTime.machineId][eggTime.toysUnlockedAmount.ToString ()].Add (eggTime.rarity.ToString (), eggTime);
+                eggTimesByAmountAndRarity[eggTime.machineId][eggTime.toysUnlockedAmount.ToString ()].Add (eggTime.rarity, eggTime);
             }
         }
 		return eggTimesByAmountAndRarity;
@@ -196,8 +196,8 @@ public class EggTime : BaseDAO
         Debug.Log ("Amount: " + amount + " _ Rarity: " + eggRarity + "_ Cost: " + cost);
         // Cost scales with the remaining share of the time and rounds up to a multiple of 10, with
         // 10 as the minimum. Example: 0.37 of 100 gives 37, then 40.
-        float denominator = (int)(Mathf.Ceil (Mathf.Max (Mathf.Ceil (timeLeftPercentage * cost), 10f) / 10f) * 10f);
-		return Mathf.RoundToInt (denominator);
+        float roundedCost = Mathf.Ceil (Mathf.Max (Mathf.Ceil (timeLeftPercentage * cost), 10f) / 10f) * 10f;
+		return Mathf.RoundToInt (roundedCost);
 	}
 
 	/// <summary>
