@@ -107,7 +107,6 @@ public class Boost : BaseDAO
 	/// </summary>
 	public static Boost GetBoostPerAmountOfToys (string boostName, int toysAmount)
 	{
-		Boost boost = allBoosts.OrderByDescending (x => x.currentMachineUnlockedToys).Where (x => x.id == boostName && x.currentMachineUnlockedToys <= toysAmount).FirstOrDefault ();
-		return boost;
+		return allBoosts.OrderByDescending (x => x.currentMachineUnlockedToys).Where (x => x.id == boostName && x.currentMachineUnlockedToys <= toysAmount).FirstOrDefault ();
 	}
 }

@@ -73,10 +73,9 @@ public class EggContent : BaseDAO
 	/// <returns>a List of EggContent in which the selected egg is</returns>
 	public static List<EggContent> GetContetnOfEgg (string eggId)
 	{
-		Egg tmp = DAO.Instance.data.Items.Egg.FirstOrDefault (x => x.id == eggId);
+		Egg egg = DAO.Instance.data.Items.Egg.FirstOrDefault (x => x.id == eggId);
 		
-		List<EggContent> list = DAO.Instance.data.Items.EggContent.Where (x => x.eggContentId == tmp.contentId).ToList ();
-		return  list;
+		return DAO.Instance.data.Items.EggContent.Where (x => x.eggContentId == egg.contentId).ToList ();
 	}
 
 	/// <summary>
@@ -119,7 +118,7 @@ public class EggContent : BaseDAO
 		Dictionary<string, int> dict = new Dictionary<string, int> ();
 		foreach (Egg egg in DAO.Instance.data.Items.Egg)
 		{
-			dict.Add (egg.id, GetAmountOfContentForEgg (egg.id.ToString ()));
+			dict.Add (egg.id, GetAmountOfContentForEgg (egg.id));
 		}
 
 		return dict;
